@@ -40,25 +40,25 @@ Number of accesses 3 , number of updates 2
 Thing is 6
 Number of accesses 4 , number of updates 2
 Press enter to exit program
-", Run("CPropertiesAndAccessors"));
+", Run("C_PropertiesAndAccessors"));
         }
 
         [Fact]
         public void NamespacesDemoPrintsNothing()
         {
-            Assert.Equal("", Run("ns1"));
+            Assert.Equal("", Run("A_NamespacesDemo"));
         }
 
         [Fact]
         public void ProtectionLevelsPrintsNothing()
         {
-            Assert.Equal("", Run("BProtectionLevels"));
+            Assert.Equal("", Run("B_ProtectionLevels"));
         }
 
         [Fact]
         public void BuildingposUpdatexWritesInheritedXcoordinate()
         {
-            object building = Activator.CreateInstance(Assembly.Load("BProtectionLevels").GetType("B_ProtectionLevels.buildingpos"));
+            object building = Activator.CreateInstance(Assembly.Load("B_ProtectionLevels").GetType("B_ProtectionLevels.buildingpos"));
             building.GetType().GetMethod("updatex").Invoke(building, new object[] { 7 });
             Assert.Equal(7, typeof(ns1.position).GetField("xcoordinate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(building));
         }
@@ -78,7 +78,7 @@ Mammal Speak Not Virtual:Indistinct Noise
 Mammal Speak Virtual:Yip
 Mammal Favorite Food:CheezyPoofs
 
-", Run("EPolymorphismAndAbstract"));
+", Run("E_PolymorphismAndAbstract"));
         }
 
         [Fact]
@@ -93,7 +93,7 @@ Passing a string in a box by value: Changed Value
 Demonstrating output parameters
 zero ONE TWO
 zero one two
-", Run("FParameterPassing"));
+", Run("F_ParameterPassing"));
         }
 
         [Fact]
@@ -102,7 +102,7 @@ zero one two
             Assert.Equal(@"Dogs: Fido, Rexx
 Dog Status: OK
 Mastodon Status: Extinct
-", Run("DStaticAndInstance"));
+", Run("D_StaticAndInstance"));
         }
     }
 }
