@@ -50,9 +50,9 @@ namespace F_ParameterPassing
             Console.WriteLine( "Passing a string in a box by value: "
                                 + siab.Field );
 
-            // The cast to Object makes != compare references; both names still point to the one
-            // box, so this prints even though Field changed.
-            if( !( (Object) siab != tiab ) )
+            // StringInABox defines no != of its own, so != compares references; both names still
+            // point to the one box, so this prints even though Field changed.
+            if( !( siab != tiab ) )
             {
                 Console.WriteLine( "  And siab and tiab are equal." );
             } // End if
